@@ -147,6 +147,63 @@ namespace SquabRecord
         }
 
         /// <summary>
+        /// Same as Query, with values bound to the @names in the SQL; a DateTime is bound as the
+        /// same 'yyyy-MM-dd' text that Escape writes, so it compares with the stored dates.
+        /// </summary>
+        public static List<Dictionary<string, object>> Query(string sql, Dictionary<string, object> parameters)
+        {
+            try
+            {
+                SQLiteDataReader dr = MakeCommand(sql, parameters).ExecuteReader();
+                List<Dictionary<string, object>> list = new List<Dictionary<string, object>>();
+                while(dr.Read())
+                {
+                    Dictionary<string, object> row = new Dictionary<string, object>();
+                    for(int i = 0; i < dr.FieldCount; i++)
+                    {
+                        row[dr.GetName(i)] = dr.GetValue(i);
+                    }
+                    list.Add(row);
+                }
+                dr.Close();
+                return list;
+            }
+            catch(Exception)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Same as QueryNoResult, with values bound as Query binds them.
+        /// </summary>
+        public static int QueryNoResult(string sql, Dictionary<string, object> parameters)
+        {
+            try
+            {
+                return MakeCommand(sql, parameters).ExecuteNonQuery();
+            }
+            catch(Exception)
+            {
+                return 0;
+            }
+        }
+
+        private static SQLiteCommand MakeCommand(string sql, Dictionary<string, object> parameters)
+        {
+            if(DB.DebugOutputQueries)
+                System.Diagnostics.Debug.WriteLine(sql);
+
+            SQLiteCommand cmd = new SQLiteCommand(sql, Connection);
+            foreach(KeyValuePair<string, object> parameter in parameters)
+            {
+                object value = parameter.Value is DateTime ? ((DateTime)parameter.Value).ToString("yyyy-MM-dd") : parameter.Value;
+                cmd.Parameters.AddWithValue(parameter.Key, value);
+            }
+            return cmd;
+        }
+
+        /// <summary>
         /// Returns the affected-row count, or 0 on any exception, so 0 means either nothing changed
         /// or the statement failed.
         /// </summary>

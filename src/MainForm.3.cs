@@ -81,7 +81,7 @@ namespace SquabRecord {
                 Pen pen = Pen.FindByName(penName);
                 // DateTime.Now is passed as the recording time, alongside the optional date of
                 // birth chosen above.
-                Bird bird = Bird.Create(pen.GetId(), null, birdColor, tagColor, tagLabel, sex, DateTime.Now, dobDate, null, null, supplier, notes);
+                Bird bird = Bird.Create(pen.GetId(), null, birdColor, tagColor, tagLabel, (long)sex, DateTime.Now, dobDate, null, null, supplier, notes);
                 MessageBox.Show("Bird created successfully.", "Create Bird", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // After success every input is reset so the next bird starts from a blank form.
                 // The editable combo boxes have both SelectedItem and Text cleared, so neither a

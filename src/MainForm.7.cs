@@ -5,10 +5,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MySquabForms;
-using NestCollection;
-using PenCollection;
-using SquabCollection;
 namespace SquabRecord
 {
     /// <summary>

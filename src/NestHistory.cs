@@ -303,6 +303,18 @@ namespace SquabRecord
         }
 
         /// <summary>
+        /// Records that the pair was placed in the nest on that day with an all-zero row, added
+        /// only when the pen, nest, pair and day have no row yet, so saved counts are kept.
+        /// </summary>
+        public static void UpdateHistory(long pen_id, long nest_id, long pair_id, DateTime date)
+        {
+            if (!HistoryDateExists(pen_id, nest_id, pair_id, date))
+            {
+                UpdateHistory(pen_id, nest_id, pair_id, date, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+            }
+        }
+
+        /// <summary>
         /// The start year is the year of the oldest matching record, or the start year of the
         /// current financial year when there is no record. The end year is one less than the end
         /// year of the current financial year. DateTools.MakeYearPairList builds the list, with the
