@@ -190,11 +190,13 @@ namespace SquabRecord
 
         public static DateTime EndOfWeek(DateTime date)
         {
-            // Moves forward a day at a time until the date falls on the start day, then steps back
-            // one day to the last day of the week. With a Monday start, Wednesday the 9th reaches
-            // Monday the 14th and returns Sunday the 13th.
+            // Moves forward a day at a time from the next day until the date falls on the start
+            // day, then steps back one day to the last day of the week. With a Monday start,
+            // Monday the 7th and Wednesday the 9th both reach Monday the 14th and return Sunday
+            // the 13th.
             String start_day = Settings.Instance.DayStartOfWeek;
 
+            date = date.AddDays(1);
             while (date.DayOfWeek.ToString() != start_day)
             {
                 date = date.AddDays(1);

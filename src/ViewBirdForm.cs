@@ -1199,6 +1199,7 @@ namespace SquabRecord
             long prodYearCanker = 0;
             float prodYearAvgWeight = 0;
             float prodYearMaxWeight = 0;
+            long prodYearWeightCount = 0;
             long prodLifeLaid = 0;
             long prodLifeHatched = 0;
             long prodLifeFertile = 0;
@@ -1209,6 +1210,7 @@ namespace SquabRecord
             long prodLifeCanker = 0;
             float prodLifeAvgWeight = 0;
             float prodLifeMaxWeight = 0;
+            long prodLifeWeightCount = 0;
 
             // The value is null when no year is selected, for example when the bird has no years.
             // The method then returns before any text box is written.
@@ -1237,10 +1239,11 @@ namespace SquabRecord
                 prodYearRemoved += (long)yearHistory.TotalRemoved;
                 prodYearDied += (long)yearHistory.TotalDied;
                 prodYearCanker += (long)yearHistory.TotalCanker;
-                // The average and best weights are added across pairs in the same way as the
-                // counts.
-                prodYearAvgWeight += yearWeights.AvgWeight;
-                prodYearMaxWeight += yearWeights.MaxWeight;
+                // The weights are summed and counted across pairs for one average over all of
+                // them, and the best weight is the largest of any pair.
+                prodYearAvgWeight += yearWeights.SumWeight;
+                prodYearWeightCount += yearWeights.WeightList.Count;
+                prodYearMaxWeight = Math.Max(prodYearMaxWeight, yearWeights.MaxWeight);
 
                 // Get the all time totals
                 NestHistory lifeHistory = NestHistory.FindHistory(null, null, pair.GetId(), null, null);
@@ -1253,9 +1256,12 @@ namespace SquabRecord
                 prodLifeRemoved += (long)lifeHistory.TotalRemoved;
                 prodLifeDied += (long)lifeHistory.TotalDied;
                 prodLifeCanker += (long)lifeHistory.TotalCanker;
-                prodLifeAvgWeight += lifeWeights.AvgWeight;
-                prodLifeMaxWeight += lifeWeights.MaxWeight;
+                prodLifeAvgWeight += lifeWeights.SumWeight;
+                prodLifeWeightCount += lifeWeights.WeightList.Count;
+                prodLifeMaxWeight = Math.Max(prodLifeMaxWeight, lifeWeights.MaxWeight);
             }
+            prodYearAvgWeight = (prodYearWeightCount > 0) ? prodYearAvgWeight / prodYearWeightCount : 0;
+            prodLifeAvgWeight = (prodLifeWeightCount > 0) ? prodLifeAvgWeight / prodLifeWeightCount : 0;
 
             // N0 shows whole numbers with group separators, so 1234 appears as "1,234" under a
             // culture that uses commas. N1 keeps one decimal, so 312.46 appears as "312.5".
