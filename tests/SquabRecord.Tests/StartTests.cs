@@ -16,7 +16,7 @@ namespace SquabRecord.Tests
             {
                 form.Show();
                 Application.DoEvents();
-                TabControl tabs = (TabControl)form.Controls.Find("tabControlApp", true)[0];
+                TabControl tabs = UI.Find<TabControl>(form, "tabControlApp");
                 Assert.Equal(7, tabs.TabPages.Count);
             }
         }
@@ -28,7 +28,7 @@ namespace SquabRecord.Tests
             DB.CloseConnection();
             File.Delete("SquabDatabase.s3db");
             bool opened = true;
-            var texts = MessageBoxes.Answer(() => opened = DB.OpenConnection());
+            var texts = UI.Modal(() => opened = DB.OpenConnection(), UI.Answer(DialogResult.OK));
             Assert.False(opened);
             Assert.Contains("SquabDatabase.s3db not found!", texts[0]);
         }

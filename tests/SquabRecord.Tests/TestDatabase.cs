@@ -38,24 +38,100 @@ namespace SquabRecord.Tests
     }
 
     /// <summary>
-    /// Answers the message boxes that an action shows, in order, and gives back their texts.
+    /// Drives forms as a user would: finds controls by name, clicks them, and answers the modal
+    /// windows (message boxes and dialogs) that an action opens, each in turn by the next handler.
     /// </summary>
-    static class MessageBoxes
+    static class UI
     {
-        public static List<string> Answer(Action action, params DialogResult[] answers)
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        public static void Click(Control parent, string name)
+        {
+            Control control = parent.Controls.Find(name, true)[0];
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Raises a control's Validated event, as leaving the control does.
+        /// </summary>
+        public static void Leave(Control parent, string name, string text)
+        {
+            Control control = parent.Controls.Find(name, true)[0];
+            control.Text = text;
+            typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        public static void ClickColumn(ListView list, int column)
+        {
+            typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new ColumnClickEventArgs(column) });
+        }
+
+        /// <summary>
+        /// Handles a common dialog (file, folder, colour): sets it up as the user would, then OK.
+        /// </summary>
+        public static Action<Form> Dialog(Action<CommonDialog> choose)
+        {
+            return form =>
+            {
+                choose((CommonDialog)form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                form.DialogResult = DialogResult.OK;
+            };
+        }
+
+        /// <summary>
+        /// Handles a save dialog: types the file name and clicks its Save button.
+        /// </summary>
+        public static Action<Form> SaveAs(string file)
+        {
+            return form =>
+            {
+                object dialog = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = file;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+            };
+        }
+
+        public static T OpenForm<T>() where T : Form
+        {
+            foreach (Form form in Application.OpenForms)
+                if (form is T)
+                    return (T)form;
+            return null;
+        }
+
+        public static Action<Form> Answer(DialogResult result)
+        {
+            return form => form.DialogResult = result;
+        }
+
+        /// <summary>
+        /// Runs the action; each modal window it opens goes to the next handler, and one past the
+        /// handlers is closed with Cancel. Gives back the text of every message box shown.
+        /// </summary>
+        public static List<string> Modal(Action action, params Action<Form>[] handlers)
         {
             List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            int next = 0;
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (form.GetType().Name == "MessageBoxForm" && form.Visible)
+                    if (form.Modal && form.Visible && !seen.Contains(form))
                     {
+                        seen.Add(form);
                         FieldInfo field = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        texts.Add(field == null ? form.Text : (string)field.GetValue(form));
-                        form.DialogResult = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.OK;
+                        if (field != null)
+                            texts.Add((string)field.GetValue(form));
+                        if (next < handlers.Length)
+                            handlers[next++](form);
+                        else
+                            form.DialogResult = DialogResult.Cancel;
                         break;
                     }
                 }
@@ -71,6 +147,38 @@ namespace SquabRecord.Tests
                 timer.Dispose();
             }
             return texts;
+        }
+    }
+
+    /// <summary>
+    /// A new database holding pen "1" with nests "1" and "2", and a pair (male tag Red 10, female
+    /// tag Red 11) placed in nest "1".
+    /// </summary>
+    class Farm
+    {
+        public static readonly DateTime Day = new DateTime(2025, 6, 4);
+        public Pen Pen;
+        public Nest Nest;
+        public Nest EmptyNest;
+        public Bird Male;
+        public Bird Female;
+        public Pair Pair;
+
+        public Farm()
+        {
+            TestDatabase.Create();
+            Pen = Pen.Create("1", new DateTime(2025, 1, 6), null, "");
+            Nest = Nest.Create(Pen.GetId(), "1", "", null);
+            EmptyNest = Nest.Create(Pen.GetId(), "2", "", null);
+            Male = Bird.Create(Pen.GetId(), null, "Blue", "Red", "10", (long)Bird.Sex.Male, new DateTime(2025, 1, 6), new DateTime(2024, 11, 1), null, null, "Smith", "");
+            Female = Bird.Create(Pen.GetId(), null, "Ash", "Red", "11", (long)Bird.Sex.Female, new DateTime(2025, 1, 6), null, null, null, "Jones", "");
+            Pair = Pair.Create(Male.GetId(), Female.GetId(), new DateTime(2025, 1, 6), null);
+            Nest.SetPair(Pair);
+        }
+
+        public static string Week(DateTime day)
+        {
+            return DateTools.DisplayFormat(DateTools.EndOfWeek(day));
         }
     }
 }
