@@ -14,7 +14,8 @@ namespace SquabRecord.Tests
 {
     /// <summary>
     /// A new database made from the shipped schema in a new current folder, opened by the program's
-    /// own DB.OpenConnection, with Settings' cache dropped so it reads the new settings table.
+    /// own DB.OpenConnection, with Settings' cache dropped so it reads the new settings table, and
+    /// no window left open by an earlier test.
     /// </summary>
     static class TestDatabase
     {
@@ -22,6 +23,8 @@ namespace SquabRecord.Tests
 
         public static void Create()
         {
+            foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                form.Dispose();
             DB.CloseConnection();
             Folder = Path.Combine(Path.GetTempPath(), "squab-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
