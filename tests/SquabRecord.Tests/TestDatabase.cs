@@ -58,13 +58,23 @@ namespace SquabRecord.Tests
         }
 
         /// <summary>
-        /// Raises a control's Validated event, as leaving the control does.
+        /// Raises a control's Validated event, as leaving the control does, after typing the text
+        /// (null: the control is left as it is).
         /// </summary>
         public static void Leave(Control parent, string name, string text)
         {
             Control control = parent.Controls.Find(name, true)[0];
-            control.Text = text;
+            if (text != null)
+                control.Text = text;
             typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Raises the form's Activated event, as the user bringing the window to the front does.
+        /// </summary>
+        public static void Activate(Form form)
+        {
+            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { EventArgs.Empty });
         }
 
         public static void ClickColumn(ListView list, int column)
