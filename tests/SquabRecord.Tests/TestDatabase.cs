@@ -35,8 +35,13 @@ namespace SquabRecord.Tests
                 connection.Open();
                 new SQLiteCommand(File.ReadAllText(schema), connection).ExecuteNonQuery();
             }
-            typeof(Settings).GetField("mInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             Assert.True(DB.OpenConnection());
+            ReloadSettings();
+        }
+
+        public static void ReloadSettings()
+        {
+            typeof(Settings).GetField("mInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
     }
 
