@@ -57,6 +57,12 @@ namespace SquabRecord.Tests
 
                 UI.Leave(form, "textBoxOverviewPenNotes", "near the door");
                 Assert.Equal("near the door", Pen.FindById(farm.Pen.GetId()).GetNotes());
+
+                UI.Click(form, "buttonOverviewPenView");
+                Assert.Equal("1", UI.Find<TextBox>(UI.OpenForm<ViewPenForm>(), "textBoxDetailsPen").Text);
+                ProductionInputForm input = null;
+                UI.Modal(() => UI.Click(form, "buttonOverviewPenEnterData"), opened => { input = (ProductionInputForm)opened; opened.DialogResult = DialogResult.Cancel; });
+                Assert.False(input.SingleNestInput);
             }
         }
 
@@ -71,6 +77,16 @@ namespace SquabRecord.Tests
                 Assert.Equal("10", UI.Find<TextBox>(form, "textBoxOverviewNestPairMaleTagLabel").Text);
                 Assert.Equal("11", UI.Find<TextBox>(form, "textBoxOverviewNestPairFemaleTagLabel").Text);
                 Assert.Equal("2", UI.Find<TextBox>(form, "textBoxOverviewNestPairHistoryStartLaid").Text);
+                UI.Find<ComboBox>(form, "comboBoxOverviewNestPairHistoryWeek").SelectedItem = Farm.Week(Farm.Day);
+                UI.Find<ComboBox>(form, "comboBoxOverviewNestPairHistoryYear").SelectedItem = "2025-2026";
+                Assert.Equal(new[] { "2", "2" }, new[] { UI.Find<TextBox>(form, "textBoxOverviewNestPairHistoryWeekLaid").Text, UI.Find<TextBox>(form, "textBoxOverviewNestPairHistoryYearLaid").Text });
+                UI.Leave(form, "textBoxOverviewNestNotes", "draughty");
+                Assert.Equal("draughty", Nest.FindById(farm.Nest.GetId()).GetNotes());
+                UI.Click(form, "buttonOverviewNestViewPair");
+                Assert.Equal(3, Application.OpenForms.Count);
+                ProductionInputForm input = null;
+                UI.Modal(() => UI.Click(form, "buttonOverviewNestEnterData"), opened => { input = (ProductionInputForm)opened; opened.DialogResult = DialogResult.Cancel; });
+                Assert.True(input.SingleNestInput);
 
                 UI.Modal(() => UI.Click(form, "buttonOverviewNestRemovePair"), UI.Answer(DialogResult.Yes));
                 Assert.False(Nest.FindById(farm.Nest.GetId()).HasPair());
