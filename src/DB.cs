@@ -108,13 +108,19 @@ namespace SquabRecord
         /// </summary>
         public static List<Dictionary<string, object>> Query(string sql)
         {
-            if(DB.DebugOutputQueries)
-                System.Diagnostics.Debug.WriteLine(sql);
+            return Query(sql, new Dictionary<string, object>());
+        }
 
+        /// <summary>
+        /// Same as Query, with values bound to the @names in the SQL; a DateTime is bound as the
+        /// same 'yyyy-MM-dd' text that Escape writes, so it compares with the stored dates.
+        /// </summary>
+        public static List<Dictionary<string, object>> Query(string sql, Dictionary<string, object> parameters)
+        {
             try
             {
                 //run query
-                SQLiteCommand cmd = new SQLiteCommand(sql, Connection);
+                SQLiteCommand cmd = MakeCommand(sql, parameters);
                 SQLiteDataReader dr = cmd.ExecuteReader();
 
                 //process results
@@ -147,31 +153,12 @@ namespace SquabRecord
         }
 
         /// <summary>
-        /// Same as Query, with values bound to the @names in the SQL; a DateTime is bound as the
-        /// same 'yyyy-MM-dd' text that Escape writes, so it compares with the stored dates.
+        /// Returns the affected-row count, or 0 on any exception, so 0 means either nothing changed
+        /// or the statement failed.
         /// </summary>
-        public static List<Dictionary<string, object>> Query(string sql, Dictionary<string, object> parameters)
+        public static int QueryNoResult(string sql)
         {
-            try
-            {
-                SQLiteDataReader dr = MakeCommand(sql, parameters).ExecuteReader();
-                List<Dictionary<string, object>> list = new List<Dictionary<string, object>>();
-                while(dr.Read())
-                {
-                    Dictionary<string, object> row = new Dictionary<string, object>();
-                    for(int i = 0; i < dr.FieldCount; i++)
-                    {
-                        row[dr.GetName(i)] = dr.GetValue(i);
-                    }
-                    list.Add(row);
-                }
-                dr.Close();
-                return list;
-            }
-            catch(Exception)
-            {
-                return null;
-            }
+            return QueryNoResult(sql, new Dictionary<string, object>());
         }
 
         /// <summary>
@@ -181,7 +168,9 @@ namespace SquabRecord
         {
             try
             {
-                return MakeCommand(sql, parameters).ExecuteNonQuery();
+                //run query
+                SQLiteCommand cmd = MakeCommand(sql, parameters);
+                return cmd.ExecuteNonQuery();
             }
             catch(Exception)
             {
@@ -191,6 +180,7 @@ namespace SquabRecord
 
         private static SQLiteCommand MakeCommand(string sql, Dictionary<string, object> parameters)
         {
+            //debug
             if(DB.DebugOutputQueries)
                 System.Diagnostics.Debug.WriteLine(sql);
 
@@ -201,28 +191,6 @@ namespace SquabRecord
                 cmd.Parameters.AddWithValue(parameter.Key, value);
             }
             return cmd;
-        }
-
-        /// <summary>
-        /// Returns the affected-row count, or 0 on any exception, so 0 means either nothing changed
-        /// or the statement failed.
-        /// </summary>
-        public static int QueryNoResult(string sql)
-        {
-            //debug
-            if(DB.DebugOutputQueries)
-                System.Diagnostics.Debug.WriteLine(sql);
-
-            try
-            {
-                //run query
-                SQLiteCommand cmd = new SQLiteCommand(sql, Connection);
-                return cmd.ExecuteNonQuery();
-            }
-            catch(Exception)
-            {
-                return 0;
-            }
         }
 
         /// <summary>
