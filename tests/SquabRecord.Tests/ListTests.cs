@@ -20,10 +20,8 @@ namespace SquabRecord.Tests
         {
             Farm farm = new Farm();
             Pen.Create("Back 2", DateTime.Today, DateTime.Today, "old stock");
-            using (MainForm form = new MainForm())
+            using (MainForm form = UI.OpenMain("tabPageViewPens"))
             {
-                form.Show();
-                UI.Find<TabControl>(form, "tabControlApp").SelectedTab = UI.Find<TabPage>(form, "tabPageViewPens");
                 ListView list = UI.Find<ListView>(form, "listViewViewPensList");
 
                 UI.Find<ComboBox>(form, "comboBoxViewPensFiltersStatus").SelectedItem = "Any";
@@ -69,10 +67,8 @@ namespace SquabRecord.Tests
             Pen pen = Pen.Create("2", DateTime.Today, null, "");
             Bird.Create(pen.GetId(), null, "Ash", "Green", "12", 0, DateTime.Today, DateTime.Today.AddMonths(-1), null, null, "Smith", "lame");
             Bird.Create(pen.GetId(), null, "Ash", "Green", "13", 0, DateTime.Today, null, null, DateTime.Today, "Smith", "");
-            using (MainForm form = new MainForm())
+            using (MainForm form = UI.OpenMain("tabPageViewBirds"))
             {
-                form.Show();
-                UI.Find<TabControl>(form, "tabControlApp").SelectedTab = UI.Find<TabPage>(form, "tabPageViewBirds");
                 Control control = UI.Find<Control>(form, filter);
                 if (control is ComboBox)
                     ((ComboBox)control).SelectedItem = value;
@@ -105,10 +101,8 @@ namespace SquabRecord.Tests
         public void ViewBirdsOpensTheSelectedBirdAndExports()
         {
             Farm farm = new Farm();
-            using (MainForm form = new MainForm())
+            using (MainForm form = UI.OpenMain("tabPageViewBirds"))
             {
-                form.Show();
-                UI.Find<TabControl>(form, "tabControlApp").SelectedTab = UI.Find<TabPage>(form, "tabPageViewBirds");
                 UI.Find<TextBox>(form, "textBoxViewBirdsFiltersTagLabel").Text = "11";
                 UI.Click(form, "buttonViewBirdsApplyFilter");
                 string csv = Export(form, "buttonViewBirdsExport").Replace("\r", "");

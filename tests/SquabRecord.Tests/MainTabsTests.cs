@@ -9,19 +9,11 @@ namespace SquabRecord.Tests
 {
     public class MainTabsTests
     {
-        static MainForm Open(string tab)
-        {
-            MainForm form = new MainForm();
-            form.Show();
-            UI.Find<TabControl>(form, "tabControlApp").SelectedTab = UI.Find<TabPage>(form, tab);
-            return form;
-        }
-
         [Fact]
         public void AddPenCreatesThePenWithItsNestsAndRefusesDuplicates()
         {
             TestDatabase.Create();
-            using (MainForm form = Open("tabPageAddPen"))
+            using (MainForm form = UI.OpenMain("tabPageAddPen"))
             {
                 UI.Find<TextBox>(form, "textBoxAddPenPenName").Text = "7";
                 UI.Find<TextBox>(form, "textBoxAddPenPenNestsTotal").Text = "2";
@@ -46,7 +38,7 @@ namespace SquabRecord.Tests
         public void AddBirdCreatesTheBirdAndRefusesATagInUse()
         {
             Farm farm = new Farm();
-            using (MainForm form = Open("tabPageAddBird"))
+            using (MainForm form = UI.OpenMain("tabPageAddBird"))
             {
                 UI.Find<ComboBox>(form, "comboBoxAddBirdBirdPen").SelectedItem = "1";
                 UI.Find<ComboBox>(form, "comboBoxAddBirdBirdBirdColor").Text = "Grizzle";
@@ -76,7 +68,7 @@ namespace SquabRecord.Tests
         public void OptionsSaveTheWeekYearCodesAndColours()
         {
             Farm farm = new Farm();
-            using (MainForm form = Open("tabPageOptions"))
+            using (MainForm form = UI.OpenMain("tabPageOptions"))
             {
                 Assert.Equal("l", UI.Find<TextBox>(form, "textBoxOptionsCodesLaid").Text);
                 UI.Find<ComboBox>(form, "comboBoxOptionsGeneralWeekStart").SelectedItem = "Sunday";
@@ -108,7 +100,7 @@ namespace SquabRecord.Tests
             File.WriteAllText("SquabRecord2.exe", "program");
             File.WriteAllText("System.Data.SQLite.dll", "library");
             string target = Directory.CreateDirectory(Path.Combine(TestDatabase.Folder, "backups")).FullName;
-            using (MainForm form = Open("tabPageOptions"))
+            using (MainForm form = UI.OpenMain("tabPageOptions"))
             {
                 UI.Find<CheckBox>(form, "checkBoxOptionsBackupInclude").Checked = true;
                 UI.Modal(() => UI.Click(form, "buttonOptionsBackupMake"), UI.Dialog(dialog => ((FolderBrowserDialog)dialog).SelectedPath = target), UI.Answer(DialogResult.OK));

@@ -7,21 +7,13 @@ namespace SquabRecord.Tests
 {
     public class OverviewTests
     {
-        static MainForm Open()
-        {
-            MainForm form = new MainForm();
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         [Fact]
         public void AllPensShowTheChosenWeeksAndYearsFigures()
         {
             Farm farm = new Farm();
             PenHistory.UpdateHistory(farm.Pen.GetId(), Farm.Day, 5, 2, 1);
             NestHistory.UpdateHistory(farm.Pen.GetId(), farm.Nest.GetId(), farm.Pair.GetId(), Farm.Day, 2, 1, 1, 0, 1, 0, 0, 0, 0);
-            using (MainForm form = Open())
+            using (MainForm form = UI.OpenMain(null))
             {
                 UI.Find<ComboBox>(form, "comboBoxOverviewAllWeek").SelectedItem = Farm.Week(Farm.Day);
                 Assert.Equal("5", UI.Find<TextBox>(form, "textBoxOverviewAllWeekTotalSold").Text);
@@ -43,7 +35,7 @@ namespace SquabRecord.Tests
             Farm farm = new Farm();
             PenHistory.UpdateHistory(farm.Pen.GetId(), Farm.Day, 5, 2, 1);
             NestHistory.UpdateHistory(farm.Pen.GetId(), farm.Nest.GetId(), farm.Pair.GetId(), Farm.Day, 3, 0, 0, 0, 0, 0, 0, 0, 0);
-            using (MainForm form = Open())
+            using (MainForm form = UI.OpenMain(null))
             {
                 Assert.Equal("1", UI.Find<ComboBox>(form, "comboBoxOverviewPen").SelectedItem);
                 Assert.Equal("2", UI.Find<TextBox>(form, "textBoxOverviewPenInfoNests").Text);
@@ -60,9 +52,7 @@ namespace SquabRecord.Tests
 
                 UI.Click(form, "buttonOverviewPenView");
                 Assert.Equal("1", UI.Find<TextBox>(UI.OpenForm<ViewPenForm>(), "textBoxDetailsPen").Text);
-                ProductionInputForm input = null;
-                UI.Modal(() => UI.Click(form, "buttonOverviewPenEnterData"), opened => { input = (ProductionInputForm)opened; opened.DialogResult = DialogResult.Cancel; });
-                Assert.False(input.SingleNestInput);
+                Assert.False(((ProductionInputForm)UI.Opened(() => UI.Click(form, "buttonOverviewPenEnterData"))).SingleNestInput);
             }
         }
 
@@ -71,7 +61,7 @@ namespace SquabRecord.Tests
         {
             Farm farm = new Farm();
             NestHistory.UpdateHistory(farm.Pen.GetId(), farm.Nest.GetId(), farm.Pair.GetId(), Farm.Day, 2, 0, 0, 0, 0, 0, 0, 0, 0);
-            using (MainForm form = Open())
+            using (MainForm form = UI.OpenMain(null))
             {
                 Assert.Equal("1", UI.Find<ComboBox>(form, "comboBoxOverviewNest").SelectedItem);
                 Assert.Equal("10", UI.Find<TextBox>(form, "textBoxOverviewNestPairMaleTagLabel").Text);
@@ -84,20 +74,13 @@ namespace SquabRecord.Tests
                 Assert.Equal("draughty", Nest.FindById(farm.Nest.GetId()).GetNotes());
                 UI.Click(form, "buttonOverviewNestViewPair");
                 Assert.Equal(3, Application.OpenForms.Count);
-                ProductionInputForm input = null;
-                UI.Modal(() => UI.Click(form, "buttonOverviewNestEnterData"), opened => { input = (ProductionInputForm)opened; opened.DialogResult = DialogResult.Cancel; });
-                Assert.True(input.SingleNestInput);
+                Assert.True(((ProductionInputForm)UI.Opened(() => UI.Click(form, "buttonOverviewNestEnterData"))).SingleNestInput);
 
                 UI.Modal(() => UI.Click(form, "buttonOverviewNestRemovePair"), UI.Answer(DialogResult.Yes));
                 Assert.False(Nest.FindById(farm.Nest.GetId()).HasPair());
 
                 UI.Find<ComboBox>(form, "comboBoxOverviewNest").SelectedItem = "2";
-                UI.Modal(() => UI.Click(form, "buttonOverviewNestNewPair"), select =>
-                {
-                    UI.Click(select, "buttonSelectBirdApplyFilter");
-                    UI.Find<ListView>(select, "listViewSelectBirdList").Items[0].Selected = true;
-                    UI.Click(select, "buttonSelectBirdUseSelected");
-                });
+                UI.Modal(() => UI.Click(form, "buttonOverviewNestNewPair"), UI.Pick("10"));
                 Assert.Equal(farm.Pair.GetId(), Nest.FindById(farm.EmptyNest.GetId()).GetPairId());
                 Assert.True(NestHistory.HistoryDateExists(farm.Pen.GetId(), farm.EmptyNest.GetId(), farm.Pair.GetId(), DateTime.Today));
                 Assert.Equal("10", UI.Find<TextBox>(form, "textBoxOverviewNestPairMaleTagLabel").Text);

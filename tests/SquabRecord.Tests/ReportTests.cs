@@ -90,13 +90,7 @@ namespace SquabRecord.Tests
                 Assert.Equal(new[] { "Total", "5", "", "", "5", "", "", "1", "", "", "", "", "550.0" }, Row(list.Items[0]));
                 Assert.Equal(new[] { Farm.Week(Farm.Day), "5", "", "", "2" }, new[] { Row(list.Items[1])[0], Row(list.Items[1])[1], Row(list.Items[1])[2], Row(list.Items[1])[3], Row(list.Items[1])[4] });
 
-                UI.Modal(() => UI.Click(form, "buttonProductionPairSelect"), select =>
-                {
-                    UI.Click(select, "buttonSelectBirdApplyFilter");
-                    foreach (ListViewItem item in UI.Find<ListView>(select, "listViewSelectBirdList").Items)
-                        item.Selected = item.SubItems[3].Text == "10";
-                    UI.Click(select, "buttonSelectBirdUseSelected");
-                });
+                UI.Modal(() => UI.Click(form, "buttonProductionPairSelect"), UI.Pick("10"));
                 Assert.Equal("11", UI.Find<TextBox>(form, "textBoxProductionPairFemaleTagLabel").Text);
                 UI.Click(form, "buttonProductionReport");
                 Assert.Equal("2", Row(list.Items[0])[4]);

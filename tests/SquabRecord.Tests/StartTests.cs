@@ -12,10 +12,8 @@ namespace SquabRecord.Tests
         {
             TestDatabase.Create();
             Assert.True(DBUpdater.CheckVersion("2.5"));
-            using (MainForm form = new MainForm())
+            using (MainForm form = UI.OpenMain(null))
             {
-                form.Show();
-                Application.DoEvents();
                 TabControl tabs = UI.Find<TabControl>(form, "tabControlApp");
                 Assert.Equal(7, tabs.TabPages.Count);
             }

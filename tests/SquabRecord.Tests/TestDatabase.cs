@@ -51,6 +51,19 @@ namespace SquabRecord.Tests
     /// </summary>
     static class UI
     {
+        /// <summary>
+        /// Shows the main window on the named tab (null: the Overview tab it opens on).
+        /// </summary>
+        public static MainForm OpenMain(string tab)
+        {
+            MainForm form = new MainForm();
+            form.Show();
+            Application.DoEvents();
+            if (tab != null)
+                Find<TabControl>(form, "tabControlApp").SelectedTab = Find<TabPage>(form, tab);
+            return form;
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
@@ -118,6 +131,30 @@ namespace SquabRecord.Tests
                 if (form is T)
                     return (T)form;
             return null;
+        }
+
+        /// <summary>
+        /// Handles Select Bird: searches, selects the bird with that tag label and uses it.
+        /// </summary>
+        public static Action<Form> Pick(string tag_label)
+        {
+            return select =>
+            {
+                Click(select, "buttonSelectBirdApplyFilter");
+                foreach (ListViewItem item in Find<ListView>(select, "listViewSelectBirdList").Items)
+                    item.Selected = item.SubItems[3].Text == tag_label;
+                Click(select, "buttonSelectBirdUseSelected");
+            };
+        }
+
+        /// <summary>
+        /// Runs the action and gives back the modal window it opened, closed with Cancel.
+        /// </summary>
+        public static Form Opened(Action action)
+        {
+            Form opened = null;
+            Modal(action, form => { opened = form; form.DialogResult = DialogResult.Cancel; });
+            return opened;
         }
 
         public static Action<Form> Answer(DialogResult result)

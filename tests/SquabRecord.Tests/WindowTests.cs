@@ -16,17 +16,6 @@ namespace SquabRecord.Tests
             return form;
         }
 
-        static Action<Form> Pick(string tag_label)
-        {
-            return select =>
-            {
-                UI.Click(select, "buttonSelectBirdApplyFilter");
-                foreach (ListViewItem item in UI.Find<ListView>(select, "listViewSelectBirdList").Items)
-                    item.Selected = item.SubItems[3].Text == tag_label;
-                UI.Click(select, "buttonSelectBirdUseSelected");
-            };
-        }
-
         [Fact]
         public void PenWindowEditsThePenShowsItsNestsAndWeeks()
         {
@@ -55,9 +44,7 @@ namespace SquabRecord.Tests
                 Assert.Equal(new[] { "5", "1", "2", "1" }, new[] { week.SubItems[1].Text, week.SubItems[2].Text, week.SubItems[4].Text, week.SubItems[12].Text });
                 Assert.Equal(new[] { "Total", "5", "2" }, new[] { weeks.Items[0].Text, weeks.Items[0].SubItems[1].Text, weeks.Items[0].SubItems[4].Text });
 
-                Form opened = null;
-                UI.Modal(() => UI.Click(form, "buttonDetailsEnterData"), input => { opened = input; input.DialogResult = DialogResult.Cancel; });
-                Assert.IsType<ProductionInputForm>(opened);
+                Assert.IsType<ProductionInputForm>(UI.Opened(() => UI.Click(form, "buttonDetailsEnterData")));
                 UI.Click(form, "buttonDetailsNestsRowsNest" + farm.Nest.GetId() + "Pair");
                 Assert.NotNull(UI.OpenForm<ViewBirdForm>());
             }
@@ -136,7 +123,7 @@ namespace SquabRecord.Tests
                 Assert.False(Nest.FindById(farm.Nest.GetId()).HasPair());
                 Assert.True(UI.Find<Button>(form, "buttonDetailsSelectMate").Enabled);
 
-                UI.Modal(() => UI.Click(form, "buttonDetailsSelectMate"), Pick("11"));
+                UI.Modal(() => UI.Click(form, "buttonDetailsSelectMate"), UI.Pick("11"));
                 Pair pair = Bird.FindById(farm.Male.GetId()).GetPair();
                 Assert.Equal(new[] { farm.Male.GetId(), farm.Female.GetId() }, new[] { pair.GetMaleId(), pair.GetFemaleId() });
                 Assert.NotEqual(farm.Pair.GetId(), pair.GetId());
