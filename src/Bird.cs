@@ -411,10 +411,10 @@ namespace SquabRecord
 
         public List<String> GetYearList()
         {
-            // A financial year ending in year Y is taken to start in Y - 1; that year and the
-            // birth year, or the recorded year when no birth date is set, go to MakeYearPairList.
-            int financialStartYear = DateTools.EndOfThisFinancialYear().Year - 1;
-            int startYear = this.HasBirthDate() ? this.GetBirthDate().Value.Year : this.GetRecordedDate().Year;
+            // The start year of this financial year and that of the financial year holding the
+            // birth date, or the recorded date when no birth date is set, go to MakeYearPairList.
+            int financialStartYear = DateTools.StartOfThisFinancialYear().Year;
+            int startYear = DateTools.StartOfFinancialYear(this.HasBirthDate() ? this.GetBirthDate().Value : this.GetRecordedDate()).Year;
             return DateTools.MakeYearPairList(financialStartYear, startYear);
         }
 

@@ -387,12 +387,10 @@ namespace SquabRecord
             int second_year = Int32.Parse(years[1]);
 
             int start_month = MonthNameToInt(Settings.Instance.MonthOfNewFinancialYear);
-            // The range ends in the month before the start month, wrapping to December when the
-            // start is January. With April, "2009-2010" gives 1 Apr 2009 to 31 Mar 2010.
-            int end_month = (start_month > 1) ? (start_month - 1) : 12;
-            
+            // The range ends the day before the next financial year starts. With April, "2009-2010"
+            // gives 1 Apr 2009 to 31 Mar 2010; with January, 1 Jan 2009 to 31 Dec 2009.
             range_start = new DateTime(first_year, start_month, 1);
-            range_end = new DateTime(second_year, end_month, DateTime.DaysInMonth(second_year, end_month));
+            range_end = range_start.AddYears(1).AddDays(-1);
 
             return true;
         }

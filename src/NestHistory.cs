@@ -100,7 +100,7 @@ namespace SquabRecord
 
         /// <summary>
         /// Uses the same filters as FindNewestDate but sorts ascending to give the earliest date;
-        /// YearList uses its year as the first year.
+        /// YearList starts at the financial year holding it.
         /// </summary>
         public static DateTime? FindOldestDate(long? pen_id, long? nest_id, long? pair_id)
         {
@@ -315,16 +315,16 @@ namespace SquabRecord
         }
 
         /// <summary>
-        /// The start year is the year of the oldest matching record, or the start year of the
-        /// current financial year when there is no record. The end year is one less than the end
-        /// year of the current financial year. DateTools.MakeYearPairList builds the list, with the
+        /// The start year is that of the financial year holding the oldest matching record, or the
+        /// start year of the current financial year when there is no record. The end year is the
+        /// start year of the current financial year. DateTools.MakeYearPairList builds the list, with the
         /// end year passed first.
         /// </summary>
         public static List<string> YearList(long? pen_id, long? nest_id, long? pair_id)
         {
             DateTime? oldest_date = FindOldestDate(pen_id, nest_id, pair_id);
-            int end_year = DateTools.EndOfThisFinancialYear().Year - 1;
-            int start_year = oldest_date != null ? oldest_date.Value.Year : DateTools.StartOfThisFinancialYear().Year;
+            int end_year = DateTools.StartOfThisFinancialYear().Year;
+            int start_year = oldest_date != null ? DateTools.StartOfFinancialYear(oldest_date.Value).Year : end_year;
             return DateTools.MakeYearPairList(end_year, start_year);
         }
     }

@@ -97,16 +97,16 @@ namespace SquabRecord
         }
 
         /// <summary>
-        /// Financial-year pairs from the last financial year down to the year of the pen's oldest
-        /// row, or the start year of this financial year when the pen has none.
+        /// Financial-year pairs from this financial year down to the one holding the pen's oldest
+        /// row, or this financial year alone when the pen has none.
         /// </summary>
         public static List<string> YearList(long pen_id)
         {
             Dictionary<string, object> parameters = new Dictionary<string, object>();
             parameters["@pen_id"] = pen_id;
             List<Dictionary<string, object>> oldest = DB.Query("SELECT date FROM pen_history WHERE pen_id = @pen_id ORDER BY date LIMIT 1", parameters);
-            int end_year = DateTools.EndOfThisFinancialYear().Year - 1;
-            int start_year = (oldest != null && oldest.Count > 0) ? ((DateTime)oldest[0]["date"]).Year : DateTools.StartOfThisFinancialYear().Year;
+            int end_year = DateTools.StartOfThisFinancialYear().Year;
+            int start_year = (oldest != null && oldest.Count > 0) ? DateTools.StartOfFinancialYear((DateTime)oldest[0]["date"]).Year : end_year;
             return DateTools.MakeYearPairList(end_year, start_year);
         }
     }

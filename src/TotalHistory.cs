@@ -129,8 +129,8 @@ namespace SquabRecord
 		}
 
 		/// <summary>
-		/// Make a list of years from the last financial year down to the oldest year
-		/// that has pen or nest records.
+		/// Make a list of years from this financial year down to the financial year
+		/// of the oldest pen or nest record.
 		/// </summary>
 		/// <returns>List of strings.</returns>
 		public static List<string> YearList()
@@ -139,11 +139,10 @@ namespace SquabRecord
 			// are no records in the database
 			DateTime? startDate = FindOldestDate();
 
-			// If this financial year ends in year Y, the list starts at Y-1.
-			int upperYear = DateTools.EndOfThisFinancialYear().Year - 1;
-			// With no pen or nest records at all, the lower bound falls back to the year this
-			// financial year started.
-			int lowerYear = (startDate != null ? startDate.Value.Year : DateTools.StartOfThisFinancialYear().Year);
+			// The list starts at the year this financial year started.
+			int upperYear = DateTools.StartOfThisFinancialYear().Year;
+			// With no pen or nest records at all, the lower bound falls back to that same year.
+			int lowerYear = (startDate != null ? DateTools.StartOfFinancialYear(startDate.Value).Year : upperYear);
 
 			return DateTools.MakeYearPairList(upperYear, lowerYear);
 		}

@@ -110,6 +110,24 @@ namespace SquabRecord.Tests
         }
 
         [Fact]
+        public void YearListsRunFromTheOldestRecordsFinancialYearToTodaysAndAYearIsTwelveMonths()
+        {
+            Farm farm = new Farm();
+            DateTime march = new DateTime(2026, 3, 10);
+            PenHistory.UpdateHistory(farm.Pen.GetId(), march, 1, 0, 0);
+            NestHistory.UpdateHistory(farm.Pen.GetId(), farm.Nest.GetId(), farm.Pair.GetId(), march);
+            Func<List<string>[]> lists = () => new[] { TotalHistory.YearList(), farm.Pen.GetYearList(), farm.Pair.GetYearList(), farm.Female.GetYearList() };
+            Assert.Equal(new[] { "2025-2026", "2025-2026", "2025-2026", "2024-2025" }, Array.ConvertAll(lists(), list => list[0]));
+
+            Settings.Instance.MonthOfNewFinancialYear = "January";
+            DateTime start, end;
+            DateTools.YearPairToFinancialYearRange("2025-2026", out start, out end);
+            Assert.Equal(new[] { new DateTime(2025, 1, 1), new DateTime(2025, 12, 31) }, new[] { start, end });
+            string current = DateTime.Today.Year + "-" + (DateTime.Today.Year + 1);
+            Assert.All(lists(), list => Assert.Equal(current, list[list.Count - 1]));
+        }
+
+        [Fact]
         public void DatabaseFailuresGiveTheirSentinelsAndSettingsAnswerFromTheCache()
         {
             TestDatabase.Create();
