@@ -528,9 +528,9 @@ namespace SquabRecord
 				listViewItem.Tag = (long)list[counter]["id"];
 
 				// A purely numeric name is padded to seven digits, so "12" becomes "0000012" and
-				// sorts as text after "0000009"; any other name, or an empty one, keeps its own
-				// text as its tag.
-				listViewItem.SubItems[0].Tag = (penName.Length == 0 || rx.IsMatch(penName)) ? penName : string.Format("{0:0000000}", float.Parse(penName));
+				// sorts as text after "0000009"; any other name, one that is not a number such as
+				// "5-6", or an empty one, keeps its own text as its tag.
+				listViewItem.SubItems[0].Tag = (penName.Length == 0 || rx.IsMatch(penName) || !float.TryParse(penName, out float penNumber)) ? penName : string.Format("{0:0000000}", penNumber);
 				// Counts get the same seven-digit padding as numeric names, so 7 and 42 give
 				// "0000007" and "0000042", which compare in numeric order as plain strings.
 				listViewItem.SubItems[1].Tag = string.Format("{0:0000000}", totalNests);

@@ -16,6 +16,18 @@ namespace SquabRecord.Tests
         }
 
         [Fact]
+        public void ViewPensListsAPenWhoseNameIsNotANumber()
+        {
+            Farm farm = new Farm();
+            Pen.Create("5-6", DateTime.Today, null, "");
+            using (MainForm form = UI.OpenMain("tabPageViewPens"))
+            {
+                UI.Click(form, "buttonViewPensApplyFilter");
+                Assert.Equal(2, UI.Find<ListView>(form, "listViewViewPensList").Items.Count);
+            }
+        }
+
+        [Fact]
         public void ViewPensFiltersSortsOpensAndExports()
         {
             Farm farm = new Farm();
