@@ -388,8 +388,8 @@ namespace SquabRecord {
         }
 
         /// <summary>
-        /// Opens production entry for the whole pen as a modal dialog. When the dialog closes and
-        /// this form is activated again, MainForm_Activated refreshes the visible tab.
+        /// Opens production entry for the whole pen as a modal dialog. When the dialog closes,
+        /// MainForm_Activated is run to refresh the visible tab.
         /// </summary>
         private void buttonOverviewPenEnterData_Click(object sender, EventArgs e) {
             Pen pen = Pen.FindByName((string)comboBoxOverviewPen.SelectedItem);
@@ -397,6 +397,7 @@ namespace SquabRecord {
             ProductionInputForm productionInputForm = new ProductionInputForm();
             productionInputForm.SetProductionType(pen);
             productionInputForm.ShowDialog();
+            MainForm_Activated(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -409,6 +410,7 @@ namespace SquabRecord {
             ProductionInputForm productionInputForm = new ProductionInputForm();
             productionInputForm.SetProductionType(pen, nest);
             productionInputForm.ShowDialog();
+            MainForm_Activated(this, EventArgs.Empty);
         }
 
         /// <summary>

@@ -392,10 +392,10 @@ namespace SquabRecord
 			//
 			InitializeComponent();
 
-			// ProductName and ProductVersion come from the assembly attributes of the running
-			// program.
+			// ProductName comes from the assembly attributes of the running program, the version
+			// from this form's own assembly.
 			labelOptionsHeading.Text = this.ProductName;
-			Version version = new Version(this.ProductVersion);
+			Version version = GetType().Assembly.GetName().Version;
 			labelOptionsVersion.Text = "Version " + version.Major + "." + version.Minor;
 			// The sorters are built after InitializeComponent because they are given the list view
 			// instances, which exist only after that call.

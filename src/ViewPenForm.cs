@@ -861,11 +861,12 @@ namespace SquabRecord
 
         private void buttonDetailsEnterData_Click(object sender, System.EventArgs e)
         {
-            // ShowDialog blocks until the entry form closes. This form's Activated handler then
-            // fires and refreshes both tabs with the new data.
+            // ShowDialog blocks until the entry form closes. This form's Activated handler is then
+            // run to refresh both tabs with the new data.
             ProductionInputForm productionInputForm = new ProductionInputForm();
             productionInputForm.SetProductionType(ViewPen);
             productionInputForm.ShowDialog();
+            ViewPenForm_Activated(this, EventArgs.Empty);
         }
 
         private void view_pair_Click(object sender, System.EventArgs e) 

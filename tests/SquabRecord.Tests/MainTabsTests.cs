@@ -71,6 +71,7 @@ namespace SquabRecord.Tests
             using (MainForm form = UI.OpenMain("tabPageOptions"))
             {
                 Assert.Equal("l", UI.Find<TextBox>(form, "textBoxOptionsCodesLaid").Text);
+                Assert.Equal("Version 2.5", UI.Find<Label>(form, "labelOptionsVersion").Text);
                 UI.Find<ComboBox>(form, "comboBoxOptionsGeneralWeekStart").SelectedItem = "Sunday";
                 UI.Find<ComboBox>(form, "comboBoxOptionsGeneralMonthNewFinancialYear").SelectedItem = "January";
                 UI.Modal(() => UI.Leave(form, "textBoxOptionsCodesLaid", "e"));

@@ -57,6 +57,21 @@ namespace SquabRecord.Tests
         }
 
         [Fact]
+        public void FiguresSavedInTheProductionDialogShowOnceItCloses()
+        {
+            Farm farm = new Farm();
+            using (MainForm form = UI.OpenMain(null))
+            {
+                UI.Modal(() => UI.Click(form, "buttonOverviewPenEnterData"), input =>
+                {
+                    UI.Find<TextBox>(input, "textBoxProductionPenSquabsSold").Text = "5";
+                    input.BeginInvoke(new Action(() => UI.Click(input, "buttonProductionUpdate")));
+                }, UI.Answer(DialogResult.No));
+                Assert.Equal("5", UI.Find<TextBox>(form, "textBoxOverviewPenWeekTotalSold").Text);
+            }
+        }
+
+        [Fact]
         public void OneNestShowsItsPairAndNewPairAndRemovePairChangeIt()
         {
             Farm farm = new Farm();
