@@ -317,8 +317,8 @@ namespace SquabRecord
         /// <summary>
         /// The start year is that of the financial year holding the oldest matching record, or the
         /// start year of the current financial year when there is no record. The end year is the
-        /// start year of the current financial year. DateTools.MakeYearPairList builds the list, with the
-        /// end year passed first.
+        /// start year of the current financial year. DateTools.MakeYearPairList builds the list,
+        /// with the end year passed first.
         /// </summary>
         public static List<string> YearList(long? pen_id, long? nest_id, long? pair_id)
         {
