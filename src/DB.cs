@@ -9,6 +9,7 @@
  */
 using System;
 using System.Data.SQLite;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;
@@ -79,8 +80,9 @@ namespace SquabRecord
         }
 
         /// <summary>
-        /// Transactions are plain statements sent through QueryNoResult, so a failing BEGIN, COMMIT
-        /// or ROLLBACK returns 0 instead of throwing; they apply to the single shared connection.
+        /// BEGIN and ROLLBACK are plain statements sent through QueryNoResult, so a failing one
+        /// returns 0 instead of throwing; a failing COMMIT throws, so the caller's catch rolls back.
+        /// They apply to the single shared connection.
         /// </summary>
         public static void BeginTransaction()
         {
@@ -89,7 +91,7 @@ namespace SquabRecord
 
         public static void CommitTransaction()
         {
-            DB.QueryNoResult("COMMIT");
+            MakeCommand("COMMIT", new Dictionary<string, object>()).ExecuteNonQuery();
         }
 
         public static void RollbackTransaction()
@@ -117,11 +119,12 @@ namespace SquabRecord
         /// </summary>
         public static List<Dictionary<string, object>> Query(string sql, Dictionary<string, object> parameters)
         {
+            SQLiteDataReader dr = null;
             try
             {
                 //run query
                 SQLiteCommand cmd = MakeCommand(sql, parameters);
-                SQLiteDataReader dr = cmd.ExecuteReader();
+                dr = cmd.ExecuteReader();
 
                 //process results
                 List<Dictionary<string, object>> list = new List<Dictionary<string, object>>();
@@ -148,6 +151,10 @@ namespace SquabRecord
             }
             catch(Exception)
             {
+                // A read that fails part way still closes the reader, so the shared connection is
+                // not left busy.
+                if(dr != null)
+                    dr.Close();
                 return null;
             }
         }
@@ -388,7 +395,7 @@ namespace SquabRecord
 
         public static string Escape(float value)
         {
-            return "'" + value.ToString() + "'";
+            return "'" + value.ToString(CultureInfo.InvariantCulture) + "'";
         }
 
         public static string Escape(float? value)
@@ -400,7 +407,7 @@ namespace SquabRecord
 
         public static string Escape(double value)
         {
-            return "'" + value.ToString() + "'";
+            return "'" + value.ToString(CultureInfo.InvariantCulture) + "'";
         }
 
         public static string Escape(double? value)
@@ -412,7 +419,7 @@ namespace SquabRecord
 
         public static string Escape(decimal value)
         {
-            return "'" + value.ToString() + "'";
+            return "'" + value.ToString(CultureInfo.InvariantCulture) + "'";
         }
 
         public static string Escape(decimal? value)

@@ -107,7 +107,7 @@ namespace SquabRecord
         }
 
         /// <summary>
-        /// Earliest matching date; YearList takes its year as the start year.
+        /// Earliest matching date; YearList starts at the financial year holding it.
         /// </summary>
         public static DateTime? FindOldestDate(long? pen_id, long? nest_id, long? pair_id)
         {
@@ -302,8 +302,8 @@ namespace SquabRecord
         public static List<string> YearList(long? pen_id, long? nest_id, long? pair_id)
         {
             DateTime? oldest_date = FindOldestDate(pen_id, nest_id, pair_id);
-            int end_year = DateTools.EndOfThisFinancialYear().Year - 1;
-            int start_year = oldest_date != null ? oldest_date.Value.Year : DateTools.StartOfThisFinancialYear().Year;
+            int end_year = DateTools.StartOfThisFinancialYear().Year;
+            int start_year = oldest_date != null ? DateTools.StartOfFinancialYear(oldest_date.Value).Year : end_year;
             return DateTools.MakeYearPairList(end_year, start_year);
         }
     }

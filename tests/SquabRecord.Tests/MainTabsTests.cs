@@ -1,4 +1,5 @@
 using System;
+using System.Data.SQLite;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -31,6 +32,17 @@ namespace SquabRecord.Tests
                 UI.Find<TextBox>(form, "textBoxAddPenPenNestsNames").Text = "1" + Environment.NewLine + "1";
                 Assert.Contains("- 1", UI.Modal(() => UI.Click(form, "buttonAddPenCreatePen"))[0]);
                 Assert.False(Pen.NameExists("8"));
+
+                // Another program reading the file keeps the commit from writing it.
+                UI.Find<TextBox>(form, "textBoxAddPenPenNestsNames").Text = "1";
+                using (SQLiteConnection reader = new SQLiteConnection("Data Source=SquabDatabase.s3db"))
+                {
+                    reader.Open();
+                    new SQLiteCommand("BEGIN; SELECT COUNT(*) FROM pen;", reader).ExecuteScalar();
+                    Assert.Contains("Failed to create pen.", UI.Modal(() => UI.Click(form, "buttonAddPenCreatePen"), UI.Answer(DialogResult.OK), UI.Answer(DialogResult.OK))[1]);
+                }
+                Assert.False(Pen.NameExists("8"));
+                Assert.Equal("8", UI.Find<TextBox>(form, "textBoxAddPenPenName").Text);
             }
         }
 

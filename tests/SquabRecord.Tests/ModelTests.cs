@@ -116,8 +116,9 @@ namespace SquabRecord.Tests
             DateTime march = new DateTime(2026, 3, 10);
             PenHistory.UpdateHistory(farm.Pen.GetId(), march, 1, 0, 0);
             NestHistory.UpdateHistory(farm.Pen.GetId(), farm.Nest.GetId(), farm.Pair.GetId(), march);
-            Func<List<string>[]> lists = () => new[] { TotalHistory.YearList(), farm.Pen.GetYearList(), farm.Pair.GetYearList(), farm.Female.GetYearList() };
-            Assert.Equal(new[] { "2025-2026", "2025-2026", "2025-2026", "2024-2025" }, Array.ConvertAll(lists(), list => list[0]));
+            NestHistoryWeights.UpdateHistory(farm.Pen.GetId(), farm.Nest.GetId(), farm.Pair.GetId(), march, new List<float> { 500 });
+            Func<List<string>[]> lists = () => new[] { TotalHistory.YearList(), farm.Pen.GetYearList(), farm.Pair.GetYearList(), farm.Female.GetYearList(), NestHistoryWeights.YearList(null, null, farm.Pair.GetId()) };
+            Assert.Equal(new[] { "2025-2026", "2025-2026", "2025-2026", "2024-2025", "2025-2026" }, Array.ConvertAll(lists(), list => list[0]));
 
             Settings.Instance.MonthOfNewFinancialYear = "January";
             DateTime start, end;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 using SquabRecord;
 using Xunit;
@@ -70,13 +71,23 @@ namespace SquabRecord.Tests
 
                 UI.Find<TextBox>(form, "textBoxProductionPenSquabsSold").Text = "4";
                 UI.Find<TextBox>(form, row + "SelectedDateCodes").Text = "lhxt";
-                UI.Find<TextBox>(form, row + "SelectedDateWeights").Text = "510 520";
-                UI.Modal(() => UI.Click(form, "buttonProductionUpdate"), UI.Answer(DialogResult.No));
+                UI.Find<TextBox>(form, row + "SelectedDateWeights").Text = "510,5 520";
+                // A user whose numbers take a decimal comma.
+                CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    UI.Modal(() => UI.Click(form, "buttonProductionUpdate"), UI.Answer(DialogResult.No));
+                    Assert.Equal(new List<float> { 510.5f, 520 }, NestHistoryWeights.FindHistory(null, farm.Nest.GetId(), null, Farm.Day, Farm.Day).WeightList);
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                }
             }
             Assert.Equal(4, PenHistory.FindHistory(farm.Pen.GetId(), null, null).TotalSold);
             NestHistory nest = NestHistory.FindHistory(null, farm.Nest.GetId(), null, Farm.Day, Farm.Day);
             Assert.Equal(new long[] { 1, 1, 1, 0 }, new[] { nest.TotalLaid, nest.TotalHatched, nest.TotalTransferred, nest.TotalFertile + nest.TotalInfertile + nest.TotalDied + nest.TotalMissing + nest.TotalRemoved + nest.TotalCanker });
-            Assert.Equal(new List<float> { 510, 520 }, NestHistoryWeights.FindHistory(null, farm.Nest.GetId(), null, Farm.Day, Farm.Day).WeightList);
         }
 
         [Fact]
