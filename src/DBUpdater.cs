@@ -124,9 +124,10 @@ namespace SquabRecord
 			}
 			catch (Exception e)
 			{
-				// Rethrows after the rollback so that CheckVersion shows its error message and
-				// stops the chain.
+				// Closes the progress window and rethrows after the rollback so that CheckVersion
+				// shows its error message and stops the chain.
 				DB.RollbackTransaction();
+				progress.Close();
 				throw e;
 			}
 		}
@@ -164,6 +165,7 @@ namespace SquabRecord
 			catch (Exception e)
 			{
 				DB.RollbackTransaction();
+				progress.Close();
 				throw e;
 			}
 		}
@@ -221,6 +223,7 @@ namespace SquabRecord
 			catch (Exception e)
 			{
 				DB.RollbackTransaction();
+				progress.Close();
 				throw e;
 			}
 		}

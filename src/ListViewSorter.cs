@@ -143,8 +143,8 @@ namespace SquabRecord
 		}
 		/// <summary>
 		/// Returns early when the list is gone, or when neither the column nor the order changes. A
-		/// new column has its old arrow cleared first and is clamped to the range 0..Columns.Count,
-		/// so -3 becomes 0. A new column always re-sorts, even when the order is unchanged.
+		/// new column has its old arrow cleared first and is clamped to the range 0..Columns.Count
+		/// - 1, so -3 becomes 0. A new column always re-sorts, even when the order is unchanged.
 		/// </summary>
 		public void SetColumnAndSortOrder(int column, SortOrder sort_order)
 		{
@@ -154,7 +154,7 @@ namespace SquabRecord
 			if(this.Column != column)
 			{
 				this.SetSortIcon(this.Column, SortOrder.None);
-				this.m_Column = Math.Max(0, Math.Min(column, ltv.Columns.Count));
+				this.m_Column = Math.Max(0, Math.Min(column, ltv.Columns.Count - 1));
 			}
 			else if(this.SortOrder == sort_order)
 				return;

@@ -585,6 +585,7 @@ namespace SquabRecord
 				this.tabPageOptions_Leave_DuplicateCheckHelper(codes, Settings.Instance.DataInputCodeLaid);
 				this.tabPageOptions_Leave_DuplicateCheckHelper(codes, Settings.Instance.DataInputCodeMissing);
 				this.tabPageOptions_Leave_DuplicateCheckHelper(codes, Settings.Instance.DataInputCodeRemoved);
+				this.tabPageOptions_Leave_DuplicateCheckHelper(codes, Settings.Instance.DataInputCodeTransferred);
 			}
 			catch (Exception ex)
 			{

@@ -31,7 +31,8 @@ namespace SquabRecord
 
 		/// <summary>
 		/// The bird's own fields are always filled. The mate row and both move options are cleared
-		/// and disabled only when GetPair returns null. The target list is rebuilt on every call.
+		/// and disabled when GetPair returns null, and enabled when it returns a pair. The target
+		/// list is rebuilt on every call.
 		/// </summary>
 		public void SetBird(Bird bird)
 		{
@@ -74,6 +75,12 @@ namespace SquabRecord
 				textBoxMoveBirdPairMateBirdColor.Text = mate.GetColor();
 				textBoxMoveBirdPairMateTagColor.Text = mate.GetTagColor();
 				textBoxMoveBirdPairMateTagLabel.Text = mate.GetTagLabel();
+				textBoxMoveBirdPairMateSex.Enabled = true;
+				textBoxMoveBirdPairMateBirdColor.Enabled = true;
+				textBoxMoveBirdPairMateTagColor.Enabled = true;
+				textBoxMoveBirdPairMateTagLabel.Enabled = true;
+				radioButtonMoveBirdAndMate.Enabled = true;
+				radioButtonMoveBirdEndPair.Enabled = true;
 			}
 
 			// the current pen

@@ -665,6 +665,7 @@ namespace SquabRecord {
             select_bird_in_pair.Enabled = false;
             select_bird_form.StartPosition = FormStartPosition.CenterParent;
             DialogResult dialog_result = select_bird_form.ShowDialog();
+            select_bird_form.Dispose();
             // Cancelling, or closing the picker without a bird, leaves any earlier pair selection
             // in place.
             if (dialog_result == DialogResult.Cancel || select_bird_form.SelectedBird == null) {

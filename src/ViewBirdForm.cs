@@ -1358,6 +1358,7 @@ namespace SquabRecord
             var moveBirdForm = new MoveBirdForm();
             moveBirdForm.SetBird(ViewBird);
             DialogResult result = moveBirdForm.ShowDialog();
+            moveBirdForm.Dispose();
             if (result == DialogResult.OK)
             {
                 ReloadBird();
@@ -1425,6 +1426,7 @@ namespace SquabRecord
             filterInPair.Enabled = false;
 
             DialogResult result = selectBirdForm.ShowDialog();
+            selectBirdForm.Dispose();
             // Cancelling, or closing without a selection, leaves the bird unchanged.
             if ((result == DialogResult.Cancel) || (selectBirdForm.SelectedBird == null))
             {
@@ -1445,8 +1447,9 @@ namespace SquabRecord
                     Pair.Create(selectedBird.GetId(), ViewBird.GetId(), DateTime.Now, null);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Failed to create pair." + Environment.NewLine + ex.Message, "Select Mate", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // Reloads after the try whether or not the pair was created, so the buttons match the
             // stored pair state.

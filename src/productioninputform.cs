@@ -35,10 +35,11 @@ namespace SquabRecord
 		public List<Nest> ProductionNests;
 
 		/// <summary>
-		/// Month number whose bolded calendar dates were last loaded; -1 means none yet, so the
-		/// first load always queries.
+		/// Month number and year whose bolded calendar dates were last loaded; -1 means none yet,
+		/// so the first load always queries.
 		/// </summary>
 		public int LastBoldedMonth = -1;
+		public int LastBoldedYear = -1;
 
 		public ProductionInputForm()
 		{
@@ -124,7 +125,7 @@ namespace SquabRecord
 		/// </summary>
 		private void SetNestDataCalendarDates()
 		{
-			if (LastBoldedMonth == InputDate.Month)
+			if (LastBoldedMonth == InputDate.Month && LastBoldedYear == InputDate.Year)
 			{
 				return;
 			}
@@ -166,6 +167,7 @@ namespace SquabRecord
 
 			monthCalendarProductionDate.BoldedDates = dates;
 			LastBoldedMonth = InputDate.Month;
+			LastBoldedYear = InputDate.Year;
 		}
 
 		/// <summary>
