@@ -495,7 +495,11 @@ namespace SquabRecord
             // sale can be given to another bird; if two live birds share a tag, LIMIT 1 returns
             // one of them.
             List<Dictionary<String, Object>> data = DB.Query("SELECT * FROM bird WHERE tag_color = " + DB.Escape(tag_color) + " AND tag_label = " + DB.Escape(tag_label) + " AND deceased IS NULL AND sold IS NULL LIMIT 1");
-            if (data == null || data.Count != 1)
+            if (data == null)
+            {
+                throw new SQLiteException("Failed to read the bird's tag.");
+            }
+            if (data.Count != 1)
             {
                 throw new Exception("Bird not found.");
             }
@@ -573,12 +577,13 @@ namespace SquabRecord
         public static Boolean IsTagAvailable(String tag_color, String tag_label)
         {
             // FindByTag throws when no available bird holds the tag, and the catch turns that into
-            // true; a bird that is found makes the method return false.
+            // true; a bird that is found, or a failed read, makes the method return false.
             try
             {
                 Bird bird = Bird.FindByTag(tag_color, tag_label);
                 return (bird == null);
             }
+            catch (SQLiteException) { return false; }
             catch (Exception) { }
 
             return true;

@@ -365,7 +365,7 @@ namespace SquabRecord
 				// get "0000-00-00", so they sort before every real date.
 				item.SubItems[5].Tag = dob.HasValue ? dob.Value.ToString("yyyy-MM-dd") : "0000-00-00";
 				item.SubItems[6].Tag = in_pair;
-				item.SubItems[7].Tag = bird_in_nest;
+				item.SubItems[7].Tag = nests;
 				item.SubItems[8].Tag = bird_supplier;
 
 				// Add row to our array of rows to be added

@@ -129,11 +129,19 @@ namespace SquabRecord
 			Pen newPen = null;
 			try
 			{
-				// Any exception from the lookup is swallowed, leaving newPen null, which is then
-				// reported as no pen selected.
+				// With no pen chosen the lookup's exception leaves newPen null, which is then
+				// reported as no pen selected; with a pen chosen its failure is shown.
 				newPen = Pen.FindByName(new_pen);
 			}
-			catch (Exception) {}
+			catch (Exception ex)
+			{
+				if (new_pen.Length > 0)
+				{
+					MessageBox.Show("Failed to move bird." + System.Environment.NewLine + ex.Message, "Move Bird",
+						MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
+			}
 
 			if (new_pen.Length == 0 || newPen == null)
 			{

@@ -632,7 +632,7 @@ namespace SquabRecord {
                 row.SubItems[3].Tag = ((_tagLabel.Length == 0) || charactersValidNumber.IsMatch(_tagLabel) || !float.TryParse(_tagLabel, out tagLabelNumber)) ? _tagLabel : string.Format("{0:0000000}", tagLabelNumber);
                 row.SubItems[4].Tag = ((Bird.Sex)_sex).ToString();
                 row.SubItems[5].Tag = _inPair;
-                row.SubItems[6].Tag = _inNest;
+                row.SubItems[6].Tag = _nests;
                 row.SubItems[7].Tag = _supplier;
 
                 listViewSelectBirdList.Items.Add(row);
