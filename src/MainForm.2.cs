@@ -323,10 +323,9 @@ namespace SquabRecord
 				string bird_tag_label = (string)results[i]["tag_label"];
 				long enum_sex = (long)results[i]["sex"];
 				DateTime? dob = results[i]["dob"] != DBNull.Value ? (DateTime?)results[i]["dob"] : null;
-				// Pair and nest membership are reduced to Yes/No from the 0 defaults set by
-				// COALESCE in the query.
+				// Pair membership is reduced to Yes/No from the 0 default set by COALESCE in the
+				// query.
 				string in_pair = (long)results[i]["in_pair"] == 0 ? "No" : "Yes";
-				string bird_in_nest = (long)results[i]["in_nest"] == 0 ? "No" : "Yes";
 				string nests = (string)results[i]["nests"];
 				string bird_supplier = (string)results[i]["supplier"];
 

@@ -601,7 +601,6 @@ namespace SquabRecord {
                 string _tagLabel = (string)searchResult[i]["tag_label"];
                 long _sex = (long)searchResult[i]["sex"];
                 string _inPair = (((long)searchResult[i]["in_pair"] == 0) ? "No" : "Yes");
-                string _inNest = (((long)searchResult[i]["in_nest"] == 0) ? "No" : "Yes");
                 string _nests = (string)searchResult[i]["nests"];
                 string _supplier = (string)searchResult[i]["supplier"];
 
