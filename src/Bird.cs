@@ -362,7 +362,7 @@ namespace SquabRecord
 		
 		public Boolean IsInPair()
 		{
-			return (GetPair() == null) ? false : true;
+			return GetPair() != null;
 		}
 		
 		public Pair GetPair()

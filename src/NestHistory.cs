@@ -209,8 +209,7 @@ namespace SquabRecord
             query += "COALESCE(SUM(removed), 0) AS removed, COALESCE(SUM(canker), 0) AS canker, ";
             query += "COALESCE(SUM(transferred), 0) AS transferred ";
             query += "FROM nest_history WHERE 1";
-            string q = String.Empty;
-            q = query;
+            string q = query;
             if (pen_id  != null)
             {
                 q += " AND pen_id = " + DB.Escape((long)pen_id);

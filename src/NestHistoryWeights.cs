@@ -282,9 +282,8 @@ namespace SquabRecord
                 DB.QueryNoResult(delete_q);
             }
             // Each weight becomes its own row, so two equal weights produce two rows.
-            foreach (float w in weights)
+            foreach (float weight in weights)
             { 
-                float weight = (float)w;
                 string q = string.Empty;
                 q += "INSERT INTO nest_history_weights (pen_id, nest_id, pair_id, date, weight) VALUES (";
                 q += DB.Escape(pen_id) + ", ";
