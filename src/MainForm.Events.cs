@@ -862,13 +862,12 @@ namespace SquabRecord {
         /// </summary>
         public static Color GetColorFromSavedColorOption(string saved_color_option, Color default_color) {
             int color_value = 0;
-            string local_saved_color_option = saved_color_option;
 
-            if(local_saved_color_option != "default" && !Int32.TryParse(local_saved_color_option, out color_value)) {
-                local_saved_color_option = "default"; // If saved value is broken, set to default
+            if(saved_color_option != "default" && !Int32.TryParse(saved_color_option, out color_value)) {
+                saved_color_option = "default"; // If saved value is broken, set to default
             }
 
-            if(local_saved_color_option != "default") {
+            if(saved_color_option != "default") {
                 return Color.FromArgb(color_value);
             }
 
@@ -880,20 +879,20 @@ namespace SquabRecord {
          /// the option button, the tab page and the setting all take the chosen colour at once.
          /// </summary>
          private void buttonOptionsOverviewColorsMain_Click(object sender, EventArgs e) {
-             Color default_color = GetColorFromSavedColorOption(Settings.Instance.BackgroundColorOverviewMain);
+             Color saved_color = GetColorFromSavedColorOption(Settings.Instance.BackgroundColorOverviewMain);
 
-             ColorDialog FontDialog = new ColorDialog();
-             FontDialog.FullOpen = true;
-             FontDialog.Color = default_color;
-             DialogResult result = FontDialog.ShowDialog();
+             ColorDialog colorDialog = new ColorDialog();
+             colorDialog.FullOpen = true;
+             colorDialog.Color = saved_color;
+             DialogResult result = colorDialog.ShowDialog();
 
              if(result != DialogResult.OK) return; // If dialog cancelled
 
-             this.buttonOptionsOverviewColorsMain.BackColor = FontDialog.Color;
-             this.tabPageOverview.BackColor = FontDialog.Color;
+             this.buttonOptionsOverviewColorsMain.BackColor = colorDialog.Color;
+             this.tabPageOverview.BackColor = colorDialog.Color;
              // Stored as the signed ARGB integer in decimal, the form GetColorFromSavedColorOption
              // reads back at the next start.
-             Settings.Instance.BackgroundColorOverviewMain = FontDialog.Color.ToArgb().ToString();
+             Settings.Instance.BackgroundColorOverviewMain = colorDialog.Color.ToArgb().ToString();
          }
 	}
 }

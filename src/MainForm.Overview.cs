@@ -81,7 +81,7 @@ namespace SquabRecord {
                 Pen pen = Pen.FindByName(penName);
                 // DateTime.Now is passed as the recording time, alongside the optional date of
                 // birth chosen above.
-                Bird bird = Bird.Create(pen.GetId(), null, birdColor, tagColor, tagLabel, (long)sex, DateTime.Now, dobDate, null, null, supplier, notes);
+                Bird.Create(pen.GetId(), null, birdColor, tagColor, tagLabel, (long)sex, DateTime.Now, dobDate, null, null, supplier, notes);
                 MessageBox.Show("Bird created successfully.", "Create Bird", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // After success every input is reset so the next bird starts from a blank form.
                 // The editable combo boxes have both SelectedItem and Text cleared, so neither a
@@ -220,8 +220,8 @@ namespace SquabRecord {
                 // a do-while, it always takes at least one sample, so monthsTotal is never zero in
                 // the divisions below.
                 DateTime thisMonth = DateTools.EndOfMonth(endOfYear < DateTime.Today ? endOfYear : DateTime.Today);
-                DateTime? oldestDateV = TotalHistory.FindOldestDate();
-                DateTime oldestMonth = DateTools.EndOfMonth(oldestDateV.HasValue ? oldestDateV.Value : DateTime.Now);
+                DateTime? oldestDate = TotalHistory.FindOldestDate();
+                DateTime oldestMonth = DateTools.EndOfMonth(oldestDate.HasValue ? oldestDate.Value : DateTime.Now);
                 do {
                     // Active pairs at a month end are the pairs recorded by then minus the pairs
                     // ended by then. Active birds are the birds born by then or with no date of
@@ -380,7 +380,7 @@ namespace SquabRecord {
         /// week is kept when still listed; otherwise the last week is chosen.
         /// </summary>
         private void UpdateSelectionOverviewPenWeek(Pen pen) {
-            string weekStarting = (string)comboBoxOverviewPenWeek.SelectedItem;
+            string weekEnding = (string)comboBoxOverviewPenWeek.SelectedItem;
             comboBoxOverviewPenWeek.Items.Clear();
             if (pen != null) {
                 List<string> weekList = pen.GetWeekEndingList();
@@ -389,7 +389,7 @@ namespace SquabRecord {
                 }
             }
             if (comboBoxOverviewPenWeek.Items.Count > 0) {
-                comboBoxOverviewPenWeek.SelectedItem = weekStarting;
+                comboBoxOverviewPenWeek.SelectedItem = weekEnding;
                 if (comboBoxOverviewPenWeek.SelectedIndex == -1) {
                     comboBoxOverviewPenWeek.SelectedIndex = comboBoxOverviewPenWeek.Items.Count - 1;
                 }
@@ -662,7 +662,7 @@ namespace SquabRecord {
         /// chosen.
         /// </summary>
         private void UpdateSelectionOverviewNestPairWeek(Pen pen, Nest nest, Pair pair) {
-            string weekStarting = (string)comboBoxOverviewNestPairHistoryWeek.SelectedItem;
+            string weekEnding = (string)comboBoxOverviewNestPairHistoryWeek.SelectedItem;
             comboBoxOverviewNestPairHistoryWeek.Items.Clear();
             if (pen != null && nest != null && pair != null) {
                 List<string> weekList = pair.GetWeekEndingList();
@@ -671,7 +671,7 @@ namespace SquabRecord {
                 }
             }
             if (comboBoxOverviewNestPairHistoryWeek.Items.Count > 0) {
-                comboBoxOverviewNestPairHistoryWeek.SelectedItem = weekStarting;
+                comboBoxOverviewNestPairHistoryWeek.SelectedItem = weekEnding;
                 if (comboBoxOverviewNestPairHistoryWeek.SelectedIndex == -1) {
                     comboBoxOverviewNestPairHistoryWeek.SelectedIndex = comboBoxOverviewNestPairHistoryWeek.Items.Count - 1;
                 }

@@ -151,9 +151,9 @@ namespace SquabRecord
 			{
 				// The sex names are stored as numbers: Male is 1, Female is 2 and Unknown is 0.
 				// Any other text adds no condition.
-				if (sex == Bird.Sex.Male.ToString()) conditions.Add("b.sex = " + DB.Escape((long)1));
-				else if (sex == Bird.Sex.Female.ToString()) conditions.Add("b.sex = " + DB.Escape((long)2));
-				else if (sex == Bird.Sex.Unknown.ToString()) conditions.Add("b.sex = " + DB.Escape((long)0));
+				if (sex == Bird.Sex.Male.ToString()) conditions.Add("b.sex = " + DB.Escape((long)Bird.Sex.Male));
+				else if (sex == Bird.Sex.Female.ToString()) conditions.Add("b.sex = " + DB.Escape((long)Bird.Sex.Female));
+				else if (sex == Bird.Sex.Unknown.ToString()) conditions.Add("b.sex = " + DB.Escape((long)Bird.Sex.Unknown));
 			}
 			if (paired.Length > 0)
 			{
@@ -307,7 +307,7 @@ namespace SquabRecord
 			List<Dictionary<string, object>> results = DB.Query(query);
 
 			// Numeric names are padded in the sort tags so they sort as numbers
-			Regex digitsonly = new Regex(@"[^0-9.-]", System.Text.RegularExpressions.RegexOptions.Singleline);
+			Regex non_number_characters = new Regex(@"[^0-9.-]", RegexOptions.Singleline);
 
 			// Add the items from the results list
 			ListViewItem[] vals = new ListViewItem[results.Count];
@@ -355,10 +355,10 @@ namespace SquabRecord
 				// A plain numeric pen name is padded to seven digits so that text sorting follows
 				// number order: "7" becomes "0000007" and "12" becomes "0000012". A name such as
 				// "A3" fails the digit test and keeps its text as the tag.
-				item.SubItems[0].Tag = pen_name.Length == 0 || digitsonly.IsMatch(pen_name) || !float.TryParse(pen_name, out pen_number) ? pen_name : string.Format("{0:0000000}", pen_number);
+				item.SubItems[0].Tag = pen_name.Length == 0 || non_number_characters.IsMatch(pen_name) || !float.TryParse(pen_name, out pen_number) ? pen_name : string.Format("{0:0000000}", pen_number);
 				item.SubItems[1].Tag = color;
 				item.SubItems[2].Tag = tag_color;
-				item.SubItems[3].Tag = bird_tag_label.Length == 0 || digitsonly.IsMatch(bird_tag_label) || !float.TryParse(bird_tag_label, out tag_number) ? bird_tag_label : string.Format("{0:0000000}", tag_number);
+				item.SubItems[3].Tag = bird_tag_label.Length == 0 || non_number_characters.IsMatch(bird_tag_label) || !float.TryParse(bird_tag_label, out tag_number) ? bird_tag_label : string.Format("{0:0000000}", tag_number);
 				item.SubItems[4].Tag = ((Bird.Sex)enum_sex).ToString();
 				// An ISO-style date string sorts in date order, and birds with no date of birth
 				// get "0000-00-00", so they sort before every real date.

@@ -498,7 +498,7 @@ namespace SquabRecord
 			List<Dictionary<string, object>> list = DB.Query(query);
 			// Matches any character other than a digit, dot or minus; a name with none of these
 			// characters is treated below as a number for its sort tag.
-			Regex rx = new Regex("[^0-9.-]", RegexOptions.Singleline);
+			Regex nonNumberCharacters = new Regex("[^0-9.-]", RegexOptions.Singleline);
 
 			ListViewItem[] items = new ListViewItem[list.Count];
 			// One array is refilled for every row; all five slots are overwritten each time, so no
@@ -530,7 +530,7 @@ namespace SquabRecord
 				// A purely numeric name is padded to seven digits, so "12" becomes "0000012" and
 				// sorts as text after "0000009"; any other name, one that is not a number such as
 				// "5-6", or an empty one, keeps its own text as its tag.
-				listViewItem.SubItems[0].Tag = (penName.Length == 0 || rx.IsMatch(penName) || !float.TryParse(penName, out float penNumber)) ? penName : string.Format("{0:0000000}", penNumber);
+				listViewItem.SubItems[0].Tag = (penName.Length == 0 || nonNumberCharacters.IsMatch(penName) || !float.TryParse(penName, out float penNumber)) ? penName : string.Format("{0:0000000}", penNumber);
 				// Counts get the same seven-digit padding as numeric names, so 7 and 42 give
 				// "0000007" and "0000042", which compare in numeric order as plain strings.
 				listViewItem.SubItems[1].Tag = string.Format("{0:0000000}", totalNests);

@@ -591,7 +591,7 @@ namespace SquabRecord {
             List< Dictionary<string, object> > searchResult = DB.Query(query);
 
             // display the list
-            Regex charactersValidNumber = new Regex(@"[^0-9.-]", RegexOptions.Singleline);
+            Regex nonNumberCharacters = new Regex(@"[^0-9.-]", RegexOptions.Singleline);
             string[] rowData = new string[8];
             for (int i = 0; i < searchResult.Count; i++) {
                 // get values
@@ -625,10 +625,10 @@ namespace SquabRecord {
                 // becomes "0000012", which compare as text in numeric order; other text such as
                 // "A3" is kept as is. The format drops fractions by rounding, so "3.5" gives
                 // "0000004".
-                row.SubItems[0].Tag = ((_pen.Length == 0) || charactersValidNumber.IsMatch(_pen) || !float.TryParse(_pen, out penNumber)) ? _pen : string.Format("{0:0000000}", penNumber);
+                row.SubItems[0].Tag = ((_pen.Length == 0) || nonNumberCharacters.IsMatch(_pen) || !float.TryParse(_pen, out penNumber)) ? _pen : string.Format("{0:0000000}", penNumber);
                 row.SubItems[1].Tag = _color;
                 row.SubItems[2].Tag = _tagColor;
-                row.SubItems[3].Tag = ((_tagLabel.Length == 0) || charactersValidNumber.IsMatch(_tagLabel) || !float.TryParse(_tagLabel, out tagLabelNumber)) ? _tagLabel : string.Format("{0:0000000}", tagLabelNumber);
+                row.SubItems[3].Tag = ((_tagLabel.Length == 0) || nonNumberCharacters.IsMatch(_tagLabel) || !float.TryParse(_tagLabel, out tagLabelNumber)) ? _tagLabel : string.Format("{0:0000000}", tagLabelNumber);
                 row.SubItems[4].Tag = ((Bird.Sex)_sex).ToString();
                 row.SubItems[5].Tag = _inPair;
                 row.SubItems[6].Tag = _nests;
