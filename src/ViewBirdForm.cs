@@ -1055,9 +1055,9 @@ namespace SquabRecord
 
             // Sex is stored as a number: 1 is male, 2 is female and 0 is unknown. A value outside
             // these three leaves every radio button unticked.
-            radioButtonDetailsSexMale.Checked = ViewBird.GetSex() == 1;
-            radioButtonDetailsSexFemale.Checked = ViewBird.GetSex() == 2;
-            radioButtonDetailsSexUnknown.Checked = ViewBird.GetSex() == 0;
+            radioButtonDetailsSexMale.Checked = ViewBird.GetSex() == (long)Bird.Sex.Male;
+            radioButtonDetailsSexFemale.Checked = ViewBird.GetSex() == (long)Bird.Sex.Female;
+            radioButtonDetailsSexUnknown.Checked = ViewBird.GetSex() == (long)Bird.Sex.Unknown;
 
             // An unticked picker still needs a Value, so it is set to now; the Checked flag alone
             // carries the absent birth date.
@@ -1089,7 +1089,7 @@ namespace SquabRecord
                 radioButtonDetailsSexFemale.Enabled = true;
                 radioButtonDetailsSexUnknown.Enabled = true;
                 buttonDetailsViewMate.Enabled = false;
-                buttonDetailsSelectMate.Enabled = ViewBird.GetSex() == (long)Bird.Sex.Unknown ? false : true;
+                buttonDetailsSelectMate.Enabled = ViewBird.GetSex() != (long)Bird.Sex.Unknown;
                 buttonDetailsEndPair.Enabled = false;
             }
 
@@ -1231,14 +1231,14 @@ namespace SquabRecord
                 // Get the financial year totals
                 NestHistory yearHistory = NestHistory.FindHistory(null, null, pair.GetId(), startDate, endDate);
                 NestHistoryWeights yearWeights = NestHistoryWeights.FindHistory(null, null, pair.GetId(), startDate, endDate);
-                prodYearLaid += (long)yearHistory.TotalLaid;
-                prodYearHatched += (long)yearHistory.TotalHatched;
-                prodYearFertile += (long)yearHistory.TotalFertile;
-                prodYearInfertile += (long)yearHistory.TotalInfertile;
-                prodYearMissing += (long)yearHistory.TotalMissing;
-                prodYearRemoved += (long)yearHistory.TotalRemoved;
-                prodYearDied += (long)yearHistory.TotalDied;
-                prodYearCanker += (long)yearHistory.TotalCanker;
+                prodYearLaid += yearHistory.TotalLaid;
+                prodYearHatched += yearHistory.TotalHatched;
+                prodYearFertile += yearHistory.TotalFertile;
+                prodYearInfertile += yearHistory.TotalInfertile;
+                prodYearMissing += yearHistory.TotalMissing;
+                prodYearRemoved += yearHistory.TotalRemoved;
+                prodYearDied += yearHistory.TotalDied;
+                prodYearCanker += yearHistory.TotalCanker;
                 // The weights are summed and counted across pairs for one average over all of
                 // them, and the best weight is the largest of any pair.
                 prodYearAvgWeight += yearWeights.SumWeight;
@@ -1248,14 +1248,14 @@ namespace SquabRecord
                 // Get the all time totals
                 NestHistory lifeHistory = NestHistory.FindHistory(null, null, pair.GetId(), null, null);
                 NestHistoryWeights lifeWeights = NestHistoryWeights.FindHistory(null, null, pair.GetId(), null, null);
-                prodLifeLaid += (long)lifeHistory.TotalLaid;
-                prodLifeHatched += (long)lifeHistory.TotalHatched;
-                prodLifeFertile += (long)lifeHistory.TotalFertile;
-                prodLifeInfertile += (long)lifeHistory.TotalInfertile;
-                prodLifeMissing += (long)lifeHistory.TotalMissing;
-                prodLifeRemoved += (long)lifeHistory.TotalRemoved;
-                prodLifeDied += (long)lifeHistory.TotalDied;
-                prodLifeCanker += (long)lifeHistory.TotalCanker;
+                prodLifeLaid += lifeHistory.TotalLaid;
+                prodLifeHatched += lifeHistory.TotalHatched;
+                prodLifeFertile += lifeHistory.TotalFertile;
+                prodLifeInfertile += lifeHistory.TotalInfertile;
+                prodLifeMissing += lifeHistory.TotalMissing;
+                prodLifeRemoved += lifeHistory.TotalRemoved;
+                prodLifeDied += lifeHistory.TotalDied;
+                prodLifeCanker += lifeHistory.TotalCanker;
                 prodLifeAvgWeight += lifeWeights.SumWeight;
                 prodLifeWeightCount += lifeWeights.WeightList.Count;
                 prodLifeMaxWeight = Math.Max(prodLifeMaxWeight, lifeWeights.MaxWeight);
@@ -1293,32 +1293,32 @@ namespace SquabRecord
                 // Age runs to now, or to the deceased or sold date when one of them is earlier
                 // than now. When both are set, the earlier one wins.
                 DateTime dob = (DateTime)ViewBird.GetBirthDate();
-                DateTime deathdate = DateTime.Now;
+                DateTime ageEndDate = DateTime.Now;
                 if (ViewBird.IsDeceased())
                 {
-                    if ((DateTime)ViewBird.GetDeceasedDate() < deathdate)
+                    if ((DateTime)ViewBird.GetDeceasedDate() < ageEndDate)
                     {
-                        deathdate = (DateTime)ViewBird.GetDeceasedDate();
+                        ageEndDate = (DateTime)ViewBird.GetDeceasedDate();
                     }
                 }
                 if (ViewBird.IsSold())
                 {
-                    if ((DateTime)ViewBird.GetSoldDate() < deathdate)
+                    if ((DateTime)ViewBird.GetSoldDate() < ageEndDate)
                     {
-                        deathdate = (DateTime)ViewBird.GetSoldDate();
+                        ageEndDate = (DateTime)ViewBird.GetSoldDate();
                     }
                 }
                 // Only the year and month fields are compared, and days are ignored. Born in month
                 // 11 and measured in month 3 two years later gives 2 years and -8 months. That is
                 // then corrected to 1 year and 4 months.
-                int ageyears = deathdate.Year - dob.Year;
-                int agemonths = deathdate.Month - dob.Month;
+                int ageyears = ageEndDate.Year - dob.Year;
+                int agemonths = ageEndDate.Month - dob.Month;
                 if (agemonths < 0)
                 {
                     ageyears--;
                     // Adds 12 to the negative month difference after borrowing one year, so -8
                     // becomes 4.
-                    agemonths = 0 + (12 + agemonths);
+                    agemonths = 12 + agemonths;
                 }
                 textBoxProductionLifeAge.Text = ageyears + " years, " + agemonths + " months";
             }
@@ -1435,7 +1435,7 @@ namespace SquabRecord
 
             try
             {
-                Bird selectedBird = (Bird)selectBirdForm.SelectedBird;
+                Bird selectedBird = selectBirdForm.SelectedBird;
                 // Pair.Create always receives the male's id first and the female's id second,
                 // whichever of the two this form shows.
                 if (sex == Bird.Sex.Male)
@@ -1617,7 +1617,7 @@ namespace SquabRecord
             {
                 return;
             }
-            ViewBird.SetBirthDate((DateTime?)value);
+            ViewBird.SetBirthDate(value);
             ReloadBird();
         }
 
@@ -1711,7 +1711,7 @@ namespace SquabRecord
                     MessageBoxIcon.Warning);
                 return;
             }
-            ViewBird.SetDeceasedDate((DateTime?)value);
+            ViewBird.SetDeceasedDate(value);
             ReloadBird();
         }
 
@@ -1769,7 +1769,7 @@ namespace SquabRecord
                     MessageBoxIcon.Warning);
                 return;
             }
-            ViewBird.SetSoldDate((DateTime?)value);
+            ViewBird.SetSoldDate(value);
             ReloadBird();
         }
 
