@@ -122,20 +122,20 @@ namespace SquabRecord
 			}
 
 			// we must have a new pen id to move into
-			string new_pen = (string)comboBoxMoveBirdToPen.SelectedItem;
+			string new_pen_name = (string)comboBoxMoveBirdToPen.SelectedItem;
 			// With a DropDownList, SelectedItem stays null until the user picks a pen. Mapping it
 			// to an empty string lets the length test below catch that.
-			if (new_pen == null) { new_pen = ""; }
+			if (new_pen_name == null) { new_pen_name = ""; }
 			Pen newPen = null;
 			try
 			{
 				// With no pen chosen the lookup's exception leaves newPen null, which is then
 				// reported as no pen selected; with a pen chosen its failure is shown.
-				newPen = Pen.FindByName(new_pen);
+				newPen = Pen.FindByName(new_pen_name);
 			}
 			catch (Exception ex)
 			{
-				if (new_pen.Length > 0)
+				if (new_pen_name.Length > 0)
 				{
 					MessageBox.Show("Failed to move bird." + System.Environment.NewLine + ex.Message, "Move Bird",
 						MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -143,7 +143,7 @@ namespace SquabRecord
 				}
 			}
 
-			if (new_pen.Length == 0 || newPen == null)
+			if (new_pen_name.Length == 0 || newPen == null)
 			{
 				MessageBox.Show("You must select a pen to move the bird into.", "Move Bird", 
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -434,6 +434,6 @@ namespace SquabRecord {
         private System.Windows.Forms.Button buttonProductivityHelp;
         private System.Windows.Forms.Button buttonProductivityReset;
         private System.Windows.Forms.Button buttonProductivityExport;
-        private ListViewSorter sorterListViewDetailsList;
+        private ListViewSorter sorterListViewProductivityList;
     }
 }

@@ -18,11 +18,11 @@ namespace SquabRecord {
 
         public ReportPairProductivity() {
             InitializeComponent();
-            sorterListViewDetailsList = new ListViewSorter(listViewProductivityList);
+            sorterListViewProductivityList = new ListViewSorter(listViewProductivityList);
             // Column 5 is Rating, so the first report is ordered by rating descending through the
             // sorter branch of the query. The unsorted branch is used only if the sorter's order
             // is later set to None.
-            sorterListViewDetailsList.SetColumnAndSortOrder(5, SortOrder.Descending);
+            sorterListViewProductivityList.SetColumnAndSortOrder(5, SortOrder.Descending);
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace SquabRecord {
             // pair.
             sql += " GROUP BY p.id";
             // Sorting
-            if (sorterListViewDetailsList.SortOrder == SortOrder.None) {
+            if (sorterListViewProductivityList.SortOrder == SortOrder.None) {
                 // Not sorted
                 sql += " ORDER BY rating DESC, total_laid DESC, total_hatched DESC, total_fertile DESC, total_infertile DESC,";
                 sql += " total_died DESC, total_missing DESC, total_removed DESC, total_canker DESC";
@@ -172,7 +172,7 @@ namespace SquabRecord {
                 // Ordering is done in SQL because LIMIT keeps only the first rows. With limit 25
                 // sorted by Laid, the query returns the 25 highest-laid pairs rather than a
                 // re-sort of the previous 25.
-                string sortOrderString = (sorterListViewDetailsList.SortOrder == SortOrder.Ascending) ? "ASC" : "DESC";
+                string sortOrderString = (sorterListViewProductivityList.SortOrder == SortOrder.Ascending) ? "ASC" : "DESC";
                 // Column names in col order
                 // Note: This list must be in the exact same ordering as the column list!!!
                 string[] columnNames = { "id", "recorded", "ended", "range_weeks", "produced", "rating", "total_laid",
@@ -180,7 +180,7 @@ namespace SquabRecord {
                                          "total_removed", "total_died", "total_canker", "avg_weight", "max_weight" };
                 // The sorter's column index selects the alias, so columnNames must stay aligned
                 // with the list view's column order; index 5 maps to rating.
-                sql += " ORDER BY " + columnNames[sorterListViewDetailsList.Column] + " " + sortOrderString;
+                sql += " ORDER BY " + columnNames[sorterListViewProductivityList.Column] + " " + sortOrderString;
             }
             if (limitCount > 0) {
                 sql += " LIMIT " + limitCount;
@@ -255,7 +255,7 @@ namespace SquabRecord {
                 items[i] = lvItem;
             }
             listViewProductivityList.Items.AddRange(items);
-            sorterListViewDetailsList.UpdateRowColors();
+            sorterListViewProductivityList.UpdateRowColors();
             // The total counts the rows shown after LIMIT, not every pair that matched.
             labelProductivityTotal.Text = "Total: " + listViewProductivityList.Items.Count;
         }
@@ -324,7 +324,7 @@ namespace SquabRecord {
             checkBoxProductivityIncludeEndedPairs.Checked = false;
             // Restores the Rating-descending sort set in the constructor, so the next report uses
             // the default order.
-            sorterListViewDetailsList.SetColumnAndSortOrder(5, SortOrder.Descending);
+            sorterListViewProductivityList.SetColumnAndSortOrder(5, SortOrder.Descending);
         }
 
         /// <summary>

@@ -564,7 +564,7 @@ namespace SquabRecord {
             ListViewItem[] listviewitems = new ListViewItem[week_endings.Count];
             // Index into the row array. The array is sized to the number of weeks, so every slot
             // is filled before AddRange.
-            int aa = 0;
+            int index = 0;
             foreach (string week_ending in week_endings) {
                 DateTime start = DateTools.StartOfWeek(DateTime.Parse(week_ending));
                 DateTime end = DateTime.Parse(week_ending);
@@ -608,8 +608,8 @@ namespace SquabRecord {
                     (nest_history.TotalCanker == 0) ? "" : nest_history.TotalCanker.ToString("N0"),
                     (nest_weights.AvgWeight == 0) ? "" : nest_weights.AvgWeight.ToString("N1")
                 });
-                listviewitems[aa] = listviewitem;
-                aa++;
+                listviewitems[index] = listviewitem;
+                index++;
             }
             // All week rows are added in one call after the loop, below the placeholder total row.
             listViewProductionList.Items.AddRange(listviewitems);

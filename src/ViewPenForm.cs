@@ -685,7 +685,7 @@ namespace SquabRecord
             List<string> weekList = ViewPen.GetWeekEndingList();
             ListViewItem[] listViewItems = new ListViewItem[weekList.Count];
 
-            int id = 0;
+            int index = 0;
 
             foreach (string weekEnding in weekList) 
             {
@@ -737,8 +737,8 @@ namespace SquabRecord
                     (currentProductionWeights.AvgWeight        == 0) ? "" : currentProductionWeights.AvgWeight.ToString("N1")
                 });
 
-                listViewItems[id] = listViewItem;
-                id++;
+                listViewItems[index] = listViewItem;
+                index++;
             }
 
             listViewProductionWeeks.Items.AddRange(listViewItems);
