@@ -52,19 +52,13 @@ namespace SquabRecord
 			{
 				// not in a pair
 
-				// clear and disable all the controls
+				// clear all the controls
 				textBoxMoveBirdPairMateSex.Text = "";
 				textBoxMoveBirdPairMateBirdColor.Text = "";
 				textBoxMoveBirdPairMateTagColor.Text = "";
 				textBoxMoveBirdPairMateTagLabel.Text = "";
-				textBoxMoveBirdPairMateSex.Enabled = false;
-				textBoxMoveBirdPairMateBirdColor.Enabled = false;
-				textBoxMoveBirdPairMateTagColor.Enabled = false;
-				textBoxMoveBirdPairMateTagLabel.Enabled = false;
 				radioButtonMoveBirdAndMate.Checked = false;
 				radioButtonMoveBirdEndPair.Checked = false;
-				radioButtonMoveBirdAndMate.Enabled = false;
-				radioButtonMoveBirdEndPair.Enabled = false;
 			}
 			else
 			{
@@ -75,13 +69,15 @@ namespace SquabRecord
 				textBoxMoveBirdPairMateBirdColor.Text = mate.GetColor();
 				textBoxMoveBirdPairMateTagColor.Text = mate.GetTagColor();
 				textBoxMoveBirdPairMateTagLabel.Text = mate.GetTagLabel();
-				textBoxMoveBirdPairMateSex.Enabled = true;
-				textBoxMoveBirdPairMateBirdColor.Enabled = true;
-				textBoxMoveBirdPairMateTagColor.Enabled = true;
-				textBoxMoveBirdPairMateTagLabel.Enabled = true;
-				radioButtonMoveBirdAndMate.Enabled = true;
-				radioButtonMoveBirdEndPair.Enabled = true;
 			}
+
+			// the mate row and the move options are only usable for a bird in a pair
+			textBoxMoveBirdPairMateSex.Enabled = (pair != null);
+			textBoxMoveBirdPairMateBirdColor.Enabled = (pair != null);
+			textBoxMoveBirdPairMateTagColor.Enabled = (pair != null);
+			textBoxMoveBirdPairMateTagLabel.Enabled = (pair != null);
+			radioButtonMoveBirdAndMate.Enabled = (pair != null);
+			radioButtonMoveBirdEndPair.Enabled = (pair != null);
 
 			// the current pen
 			Pen currentPen = MoveBird.GetPen();
